@@ -1,0 +1,139 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using AngryCapture.ScreenShot;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace AngryCapture
+{
+    public partial class Form1
+    {
+        public Form1()
+        {
+            Load += Form1_Load;
+            InitializeComponent();
+        }
+
+        [DllImport("gdi32", EntryPoint = "GetPixel", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
+        private static extern int GetPixel(IntPtr hdc, int X, int Y);
+        [DllImport("gdi32", EntryPoint = "CreateDCA", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
+        private static extern int CreateDC([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpDriverName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpDeviceName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpOutput, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpInitData);
+
+        [DllImport("GDI32", EntryPoint = "BitBlt", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
+        private static extern int BitBlt(int srchDC, int srcX, int srcY, int srcW, int srcH, int desthDC, int destX, int destY, int op);
+
+
+        ScreenCapture SC = new ScreenCapture();
+
+
+        /// <summary>
+        /// Polls the clipboard on every tick of Timer1, which runs at the default interval because
+        /// the designer sets none.
+        /// </summary>
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            if (System.Windows.Forms.Clipboard.ContainsImage()) //if it is a image capture - jpg, png, bmp Gif
+            {
+                Interaction.Beep();
+                Image imag = null;
+                imag = System.Windows.Forms.Clipboard.GetImage();
+
+                // Cleared right after reading so the next tick does not find the same image and
+                // save it again.
+                System.Windows.Forms.Clipboard.Clear();
+                // Mode 2 keeps the clipboard image only as a trigger and saves a capture of the
+                // primary screen instead.
+                if (CheckBox1.Checked)
+                {
+                    IntPtr p, desktop_p;
+
+                    string MarshalAs = "DISPLAY";
+                    string lpOutput = null, lpInitData = null;
+                    string refDummy = Conversions.ToString((int)IntPtr.Zero);
+
+                    // Driver name DISPLAY gives a device context for the screen.
+                    p = (IntPtr)CreateDC(ref MarshalAs, ref lpOutput, ref lpInitData, ref refDummy);
+                    Graphics g = Graphics.FromHdc(p);
+                    // Sized to the primary screen only, so other monitors are left out.
+                    myimage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, g);
+                    Graphics g1 = Graphics.FromImage(myimage);
+                    p = g.GetHdc();
+                    desktop_p = g1.GetHdc();
+                    BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, 13369376); //constant is screen capture
+                    g.ReleaseHdc(p);
+                    g1.ReleaseHdc(desktop_p);
+
+                    imag = myimage;
+                }
+
+                PictureBox1.Image = imag;
+                // The three buttons share one container, so exactly one is checked and one file is
+                // written per image.
+                if (RadioButton1.Checked)
+                {
+                    // Name is minute then second with no padding: at 14:05:07 it is
+                    // AngryCapture-57.jpg, and the hour is not part of it.
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                }
+                if (RadioButton2.Checked)
+                {
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+                }
+                if (RadioButton3.Checked)
+                {
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".png", System.Drawing.Imaging.ImageFormat.Png);
+                }
+
+            }
+        }
+
+
+        private void PictureBox1_Click(object sender, EventArgs e)
+        {
+            ScreenCapture SC = new ScreenCapture();
+        }
+
+
+        int p, x, y;
+        Bitmap myimage;
+        private void PerformCapture()
+        {
+            IntPtr p, desktop_p;
+            // Hidden first so this form is kept out of the capture.
+            this.Visible = false;
+
+            string MarshalAs = "DISPLAY";
+            string lpOutput = null, lpInitData = null;
+            string refDummy = Conversions.ToString((int)IntPtr.Zero);
+
+            p = (IntPtr)CreateDC(ref MarshalAs, ref lpOutput, ref lpInitData, ref refDummy);
+            Graphics g = Graphics.FromHdc(p);
+            myimage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, g);
+            Graphics g1 = Graphics.FromImage(myimage);
+            p = g.GetHdc();
+            desktop_p = g1.GetHdc();
+            BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, 13369376); //constant is screen capture
+            g.ReleaseHdc(p);
+            g1.ReleaseHdc(desktop_p);
+            myimage.Save("c:\\Captured.jpg");
+            this.Visible = true;
+            System.Windows.Forms.MessageBox.Show("Finished Saving Image");
+            // Afterwards the form is stretched over the whole primary screen.
+            this.SetBounds(0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
+
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // Passing false means the call returns without waiting for the browser.
+            Interaction.Shell("explorer http://bribero.com", AppWinStyle.MinimizedFocus, false, -1);
+        }
+    }
+}
