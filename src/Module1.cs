@@ -10,5 +10,11 @@ namespace AngryCapture
         /// </summary>
         [DllImport("user32.dll", EntryPoint = "GetForegroundWindow")]
         public static extern IntPtr GetForegroundWindow();
+
+        [STAThread]
+        public static void Main()
+        {
+            System.Windows.Forms.Application.Run(new Form1());
+        }
     }
 }

@@ -1,0 +1,6 @@
+namespace AngryCapture.ScreenShot
+{
+    public class ScreenCapture
+    {
+    }
+}
