@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AngryCapture.Tests
 {
-    // One class, so the tests run one after another and only one AngryCapture window is up at a time.
+    // One class, so the tests run one after another.
     public class Form1Tests
     {
         static readonly string Output = AppDomain.CurrentDomain.BaseDirectory;
