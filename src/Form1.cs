@@ -23,6 +23,8 @@ namespace AngryCapture
 
         [DllImport("GDI32", EntryPoint = "BitBlt", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
         private static extern int BitBlt(int srchDC, int srcX, int srcY, int srcW, int srcH, int desthDC, int destX, int destY, int op);
+        [DllImport("gdi32", EntryPoint = "DeleteDC", ExactSpelling = true, SetLastError = true)]
+        private static extern int DeleteDC(IntPtr hdc);
 
 
         ScreenCapture SC = new ScreenCapture();
@@ -51,7 +53,7 @@ namespace AngryCapture
 
                     string MarshalAs = "DISPLAY";
                     string lpOutput = null, lpInitData = null;
-                    string refDummy = Conversions.ToString((int)IntPtr.Zero);
+                    string refDummy = null;
 
                     // Driver name DISPLAY gives a device context for the screen.
                     p = (IntPtr)CreateDC(ref MarshalAs, ref lpOutput, ref lpInitData, ref refDummy);
@@ -64,26 +66,31 @@ namespace AngryCapture
                     BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, 13369376); //constant is screen capture
                     g.ReleaseHdc(p);
                     g1.ReleaseHdc(desktop_p);
+                    g.Dispose();
+                    g1.Dispose();
+                    DeleteDC(p);
 
+                    imag.Dispose();
                     imag = myimage;
                 }
 
+                PictureBox1.Image?.Dispose();
                 PictureBox1.Image = imag;
                 // The three buttons share one container, so exactly one is checked and one file is
                 // written per image.
                 if (RadioButton1.Checked)
                 {
-                    // Name is minute then second with no padding: at 14:05:07 it is
-                    // AngryCapture-57.jpg, and the hour is not part of it.
-                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                    // Name is the date and time to the second: on 2026-12-14 at 14:05:07 it is
+                    // AngryCapture-20261214140507.jpg, so an earlier capture is not overwritten.
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + DateAndTime.Now.ToString("yyyyMMddHHmmss") + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 }
                 if (RadioButton2.Checked)
                 {
-                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + DateAndTime.Now.ToString("yyyyMMddHHmmss") + ".gif", System.Drawing.Imaging.ImageFormat.Gif);
                 }
                 if (RadioButton3.Checked)
                 {
-                    imag.Save(Application.StartupPath + "\\AngryCapture-" + Conversions.ToString(DateAndTime.Minute(DateAndTime.Now)) + Conversions.ToString(DateAndTime.Second(DateAndTime.Now)) + ".png", System.Drawing.Imaging.ImageFormat.Png);
+                    imag.Save(Application.StartupPath + "\\AngryCapture-" + DateAndTime.Now.ToString("yyyyMMddHHmmss") + ".png", System.Drawing.Imaging.ImageFormat.Png);
                 }
 
             }
