@@ -22,7 +22,7 @@ namespace AngryCapture
         private static extern int CreateDC([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpDriverName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpDeviceName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpOutput, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpInitData);
 
         [DllImport("GDI32", EntryPoint = "BitBlt", CharSet = CharSet.Ansi, ExactSpelling = true, SetLastError = true)]
-        private static extern int BitBlt(int srchDC, int srcX, int srcY, int srcW, int srcH, int desthDC, int destX, int destY, int op);
+        private static extern int BitBlt(int hdcDest, int xDest, int yDest, int width, int height, int hdcSrc, int xSrc, int ySrc, CopyPixelOperation rop);
         [DllImport("gdi32", EntryPoint = "DeleteDC", ExactSpelling = true, SetLastError = true)]
         private static extern int DeleteDC(IntPtr hdc);
 
@@ -63,7 +63,7 @@ namespace AngryCapture
                     Graphics g1 = Graphics.FromImage(myimage);
                     p = g.GetHdc();
                     desktop_p = g1.GetHdc();
-                    BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, 13369376); //constant is screen capture
+                    BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, CopyPixelOperation.SourceCopy);
                     g.ReleaseHdc(p);
                     g1.ReleaseHdc(desktop_p);
                     g.Dispose();
@@ -121,7 +121,7 @@ namespace AngryCapture
             Graphics g1 = Graphics.FromImage(myimage);
             p = g.GetHdc();
             desktop_p = g1.GetHdc();
-            BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, 13369376); //constant is screen capture
+            BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, CopyPixelOperation.SourceCopy);
             g.ReleaseHdc(p);
             g1.ReleaseHdc(desktop_p);
             myimage.Save("c:\\Captured.jpg");
