@@ -49,26 +49,26 @@ namespace AngryCapture
                 // primary screen instead.
                 if (CheckBox1.Checked)
                 {
-                    IntPtr p, desktop_p;
+                    IntPtr screenDC, imageDC;
 
-                    string MarshalAs = "DISPLAY";
-                    string lpOutput = null, lpInitData = null;
-                    string refDummy = null;
+                    string lpDriverName = "DISPLAY";
+                    string lpDeviceName = null, lpOutput = null;
+                    string lpInitData = null;
 
                     // Driver name DISPLAY gives a device context for the screen.
-                    p = (IntPtr)CreateDC(ref MarshalAs, ref lpOutput, ref lpInitData, ref refDummy);
-                    Graphics g = Graphics.FromHdc(p);
+                    screenDC = (IntPtr)CreateDC(ref lpDriverName, ref lpDeviceName, ref lpOutput, ref lpInitData);
+                    Graphics g = Graphics.FromHdc(screenDC);
                     // Sized to the primary screen only, so other monitors are left out.
                     myimage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, g);
                     Graphics g1 = Graphics.FromImage(myimage);
-                    p = g.GetHdc();
-                    desktop_p = g1.GetHdc();
-                    BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, CopyPixelOperation.SourceCopy);
-                    g.ReleaseHdc(p);
-                    g1.ReleaseHdc(desktop_p);
+                    screenDC = g.GetHdc();
+                    imageDC = g1.GetHdc();
+                    BitBlt((int)imageDC, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)screenDC, 0, 0, CopyPixelOperation.SourceCopy);
+                    g.ReleaseHdc(screenDC);
+                    g1.ReleaseHdc(imageDC);
                     g.Dispose();
                     g1.Dispose();
-                    DeleteDC(p);
+                    DeleteDC(screenDC);
 
                     imag.Dispose();
                     imag = myimage;
@@ -107,23 +107,23 @@ namespace AngryCapture
         Bitmap myimage;
         private void PerformCapture()
         {
-            IntPtr p, desktop_p;
+            IntPtr screenDC, imageDC;
             // Hidden first so this form is kept out of the capture.
             this.Visible = false;
 
-            string MarshalAs = "DISPLAY";
-            string lpOutput = null, lpInitData = null;
-            string refDummy = Conversions.ToString((int)IntPtr.Zero);
+            string lpDriverName = "DISPLAY";
+            string lpDeviceName = null, lpOutput = null;
+            string lpInitData = Conversions.ToString((int)IntPtr.Zero);
 
-            p = (IntPtr)CreateDC(ref MarshalAs, ref lpOutput, ref lpInitData, ref refDummy);
-            Graphics g = Graphics.FromHdc(p);
+            screenDC = (IntPtr)CreateDC(ref lpDriverName, ref lpDeviceName, ref lpOutput, ref lpInitData);
+            Graphics g = Graphics.FromHdc(screenDC);
             myimage = new Bitmap(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, g);
             Graphics g1 = Graphics.FromImage(myimage);
-            p = g.GetHdc();
-            desktop_p = g1.GetHdc();
-            BitBlt((int)desktop_p, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)p, 0, 0, CopyPixelOperation.SourceCopy);
-            g.ReleaseHdc(p);
-            g1.ReleaseHdc(desktop_p);
+            screenDC = g.GetHdc();
+            imageDC = g1.GetHdc();
+            BitBlt((int)imageDC, 0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height, (int)screenDC, 0, 0, CopyPixelOperation.SourceCopy);
+            g.ReleaseHdc(screenDC);
+            g1.ReleaseHdc(imageDC);
             myimage.Save("c:\\Captured.jpg");
             this.Visible = true;
             System.Windows.Forms.MessageBox.Show("Finished Saving Image");
