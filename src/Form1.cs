@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using AngryCapture.ScreenShot;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace AngryCapture
 {
@@ -36,15 +35,14 @@ namespace AngryCapture
         /// </summary>
         private void Timer1_Tick(object sender, EventArgs e)
         {
-            if (System.Windows.Forms.Clipboard.ContainsImage()) //if it is a image capture - jpg, png, bmp Gif
+            if (Clipboard.ContainsImage()) //if it is a image capture - jpg, png, bmp Gif
             {
                 Interaction.Beep();
-                Image imag = null;
-                imag = System.Windows.Forms.Clipboard.GetImage();
+                Image imag = Clipboard.GetImage();
 
                 // Cleared right after reading so the next tick does not find the same image and
                 // save it again.
-                System.Windows.Forms.Clipboard.Clear();
+                Clipboard.Clear();
                 // Mode 2 keeps the clipboard image only as a trigger and saves a capture of the
                 // primary screen instead.
                 if (CheckBox1.Checked)
@@ -113,7 +111,7 @@ namespace AngryCapture
 
             string lpDriverName = "DISPLAY";
             string lpDeviceName = null, lpOutput = null;
-            string lpInitData = Conversions.ToString((int)IntPtr.Zero);
+            string lpInitData = "0";
 
             screenDC = (IntPtr)CreateDC(ref lpDriverName, ref lpDeviceName, ref lpOutput, ref lpInitData);
             Graphics g = Graphics.FromHdc(screenDC);
@@ -126,7 +124,7 @@ namespace AngryCapture
             g1.ReleaseHdc(imageDC);
             myimage.Save("c:\\Captured.jpg");
             this.Visible = true;
-            System.Windows.Forms.MessageBox.Show("Finished Saving Image");
+            MessageBox.Show("Finished Saving Image");
             // Afterwards the form is stretched over the whole primary screen.
             this.SetBounds(0, 0, Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height);
 
